@@ -1,0 +1,13 @@
+namespace Zentevik.EvvaVex.Public.InformationModels.Services.FSF
+{
+	// This type is marked as public because it is a part of method signature or is referenced in a public method as a return type or parameter type
+	public enum AdjustmentResult
+	{
+		/// <summary>
+		/// Failed is zero, so a default value reads as failed.
+		/// </summary>
+		Failed,
+		Passed,
+		NotPerformed
+	}
+}

@@ -1,0 +1,14 @@
+namespace Zentevik.EvvaVex.Public.InformationModels.Services.FSF
+{
+    // This type is marked as public because it is a part of method signature or is referenced in a public method as a return type or parameter type
+    public enum ValidationMode
+    {
+        /// <summary>
+        /// Explicit is zero, so a default value reads as explicit validation.
+        /// </summary>
+        Explicit,
+        Implicit,
+        Implicit_NoRollback,
+        Implicit_Rollback
+    }
+}

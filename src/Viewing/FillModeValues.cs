@@ -1,0 +1,12 @@
+namespace Zentevik.EvvaVex.Public.InformationModels.Viewing
+{
+    // This type is marked as public because it is a part of method signature or is referenced in a public method as a return type or parameter type
+    public enum FillModeValues
+    {
+        /// <summary>
+        /// Transparent is zero, so a default fill mode draws no fill.
+        /// </summary>
+        Transparent,
+        Fill
+    }
+}

@@ -1,0 +1,15 @@
+namespace Zentevik.EvvaVex.Public.InformationModels.Viewing
+{
+	// This type is marked as public because it is a part of method signature or is referenced in a public method as a return type or parameter type
+	public enum MissingTagPolicyValues
+	{
+		/// <summary>
+		/// NullValue is zero and is the default policy.
+		/// </summary>
+		NullValue,
+		NullEntry,
+		DisplayMessage,
+		Exception
+	}
+
+}

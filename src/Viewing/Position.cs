@@ -1,0 +1,14 @@
+namespace Zentevik.EvvaVex.Public.InformationModels.Viewing
+{
+	// This type is marked as public because it is a part of method signature or is referenced in a public method as a return type or parameter type
+	public enum Position
+	{
+		/// <summary>
+		/// TOP is zero and is the default position.
+		/// </summary>
+		TOP, 
+		BOTTOM, 
+		LEFT, 
+		RIGHT
+	}
+}
