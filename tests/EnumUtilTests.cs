@@ -55,19 +55,22 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Tests
             Assert.Equal(Access.Read | Access.Execute, access);
             Assert.True(EnumUtil.TryParse("READ, BOGUS", out access));
             Assert.Equal(Access.Read, access);
-            Assert.False(EnumUtil.TryParse("READ,WRITE", out access));
             Assert.Null(((Access)0).ToDefinedTerm());
             Assert.Equal(3, EnumUtil.GetCount<Access>());
         }
 
         [Fact]
-        public void UnknownTermsAndValuesFail()
+        public void UnknownTermsGiveTheDefaultBackAndUndefinedValuesThrow()
         {
             TextStyle style;
+            Access access;
 
-            Assert.False(EnumUtil.TryParse("bogus", out style));
-            Assert.False(EnumUtil.TryParse(null, TextStyle.Bold, out style));
+            Assert.False(EnumUtil.TryParse("bogus", TextStyle.Bold, out style));
             Assert.Equal(TextStyle.Bold, style);
+            Assert.False(EnumUtil.TryParse(null, TextStyle.Italic, out style));
+            Assert.Equal(TextStyle.Italic, style);
+            Assert.False(EnumUtil.TryParse("READ,WRITE", Access.Write, out access));
+            Assert.Equal(Access.Write, access);
             Assert.Throws<KeyNotFoundException>(() => ((TextStyle)99).ToDefinedTerm());
         }
     }

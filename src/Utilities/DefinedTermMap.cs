@@ -160,7 +160,8 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Utilities
         public static bool TryGetEnum(string theString, TEnum defaultValue, out TEnum enumValue)
         {
             bool result = false;
-            // The default is written first so every failed path returns it in enumValue.
+            // The default is written first for a null string; the other failed paths get it back
+            // at the end.
             enumValue = defaultValue;
             if (theString != null)
             {
@@ -178,16 +179,19 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Utilities
                             result = true;
                         }
                     }
-                    // With no token recognised this still gives value 0, not defaultValue, while
-                    // returning false.
+                    // With no token recognised this gives 0, which is replaced by defaultValue below.
                     enumValue = (TEnum) Enum.ToObject(typeof(TEnum), convertedEnumValue);
                  }
                  else
                  {
-                    // On failure TryGetValue overwrites enumValue with default(TEnum), discarding
-                    // defaultValue.
+                    // On failure TryGetValue writes default(TEnum), which is replaced by
+                    // defaultValue below.
                     result = DefinedTermMap<TEnum>.stringToEnum.TryGetValue(theString, out enumValue);
                  }
+            }
+            if (!result)
+            {
+                enumValue = defaultValue;
             }
             return result;
         }

@@ -67,9 +67,7 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Utilities
         /// <returns></returns>
         public static bool TryParse<TEnum>(string theString, TEnum defaultValue, out TEnum enumValue) where TEnum : struct
         {
-            // Matching ignores case and a null string returns false; for non-flags enums a failure
-            // yields default(TEnum) instead of defaultValue, and for flags enums an unmatched
-            // string yields 0.
+            // Matching ignores case; whenever this returns false, enumValue is defaultValue.
             return DefinedTermMap<TEnum>.TryGetEnum(theString, defaultValue, out enumValue);
         }
     }
