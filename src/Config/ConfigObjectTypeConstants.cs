@@ -652,7 +652,7 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Config
 		///<summary>Unsupported SOP handler for configuration</summary>
 		public const string CfgUnSupportedSOPHandler            = "UnSupportedSOPHandler";
 		///<summary>Unsupported SOP handler for configuration</summary>
-		public const string CfgUnSupportedSOPHandlerUpper       = "UnSUPPORTEDSOPHANDLER";
+		public const string CfgUnSupportedSOPHandlerUpper       = "UNSUPPORTEDSOPHANDLER";
         ///<summary>DICOM USB repository for configuration</summary>
         public const string CfgDicomUSBRepository = "DICOMUSBRepository";
         ///<summary>DICOM USB repository for configuration</summary>
