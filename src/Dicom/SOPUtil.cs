@@ -37,47 +37,48 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Dicom
 
                 // The value 30 is only an initial capacity. The table grows on its own if more
                 // than 30 entries are ever added.
-                nonStorageSops = new Hashtable(30);
+                Hashtable table = new Hashtable(30);
                 // The indexer assigns rather than calling Add, so a repeated UID would quietly
                 // overwrite the earlier entry instead of throwing.
-                nonStorageSops[DICOMUIDConstants.DicomEchoSOPClassUID] =
+                table[DICOMUIDConstants.DicomEchoSOPClassUID] =
                     "DicomEchoSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomStorageCommitSOPClassUID] =
+                table[DICOMUIDConstants.DicomStorageCommitSOPClassUID] =
                     "DicomStorageCommitSOPClassUID";
                 // The Storage Commitment SOP Instance UID is listed too, so an instance UID tests
                 // as non-image just like the class UIDs.
-                nonStorageSops[DICOMUIDConstants.DicomStorageCommitSopInstanceUID] =
+                table[DICOMUIDConstants.DicomStorageCommitSopInstanceUID] =
                     "DicomStorageCommitSopInstanceUID";
-                nonStorageSops[DICOMUIDConstants.DicomPatientRootFindSOPClassUID] =
+                table[DICOMUIDConstants.DicomPatientRootFindSOPClassUID] =
                     "DicomPatientRootFindSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomStudyRootFindSOPClassUID] =
+                table[DICOMUIDConstants.DicomStudyRootFindSOPClassUID] =
                     "DicomStudyRootFindSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomPatientStudyRootFindSOPClassUID] =
+                table[DICOMUIDConstants.DicomPatientStudyRootFindSOPClassUID] =
                     "DicomPatientStudyRootFindSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomPatientRootMoveSOPClassUID] =
+                table[DICOMUIDConstants.DicomPatientRootMoveSOPClassUID] =
                     "DicomPatientRootMoveSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomStudyRootMoveSOPClassUID] =
+                table[DICOMUIDConstants.DicomStudyRootMoveSOPClassUID] =
                     "DicomStudyRootMoveSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomPatientStudyRootMoveSOPClassUID] =
+                table[DICOMUIDConstants.DicomPatientStudyRootMoveSOPClassUID] =
                     "DicomPatientStudyRootMoveSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomBasicGrayscalePrintManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicGrayscalePrintManagementMetaSOPClassUID] =
                     "DicomBasicGrayscalePrintManagementMetaSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomBasicColorPrintManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicColorPrintManagementMetaSOPClassUID] =
                     "DicomBasicColorPrintManagementMetaSOPClassUID";
                 // The print meta classes and the Presentation LUT class are listed here, but the
                 // film session, film box, image box, printer and VOI LUT classes are not.
                 // IsNonImageSOP therefore returns false for those.
-                nonStorageSops[DICOMUIDConstants.DicomPresentationLUTSOPClassUID] =
+                table[DICOMUIDConstants.DicomPresentationLUTSOPClassUID] =
                     "DicomPresentationLUTSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomWorklistFindSOPClassUID] =
+                table[DICOMUIDConstants.DicomWorklistFindSOPClassUID] =
                     "DicomWorklistFindSOPClassUID";
-                nonStorageSops[DICOMUIDConstants.DicomMPPSSOPClassUID] =
+                table[DICOMUIDConstants.DicomMPPSSOPClassUID] =
                     "DicomMPPSSOPClassUID";
                 // This is the only Piim UID in the set. The other Piim UIDs and
                 // DicomServiceSessionSOPClassUID are absent, so IsNonImageSOP returns false for
                 // them.
-                nonStorageSops[DICOMUIDConstants.PiimWorkflowSOPClassUID] =
+                table[DICOMUIDConstants.PiimWorkflowSOPClassUID] =
                     "PiimWorkflowSOPClassUID";
+                nonStorageSops = table;
             }
         }
 
@@ -95,184 +96,185 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Dicom
                     return;
 
                 // The value 80 is an initial capacity, not a limit.
-                sopToName = new Hashtable(80);
+                Hashtable table = new Hashtable(80);
                 // The Media Storage Directory UID is listed here but not in nonStorageSops.
-                sopToName[DICOMUIDConstants.DicomMediaStorageDirStorageSOPClassUID] =
+                table[DICOMUIDConstants.DicomMediaStorageDirStorageSOPClassUID] =
                     "DicomMediaStorageDirStorageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomWorklistFindSOPClassUID] =
+                table[DICOMUIDConstants.DicomWorklistFindSOPClassUID] =
                     "DicomWorklistFindSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomMPPSSOPClassUID] =
+                table[DICOMUIDConstants.DicomMPPSSOPClassUID] =
                     "DicomMPPSSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPatientRootFindSOPClassUID] =
+                table[DICOMUIDConstants.DicomPatientRootFindSOPClassUID] =
                     "DicomPatientRootFindSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomStudyRootFindSOPClassUID] =
+                table[DICOMUIDConstants.DicomStudyRootFindSOPClassUID] =
                     "DicomStudyRootFindSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPatientStudyRootFindSOPClassUID] =
+                table[DICOMUIDConstants.DicomPatientStudyRootFindSOPClassUID] =
                     "DicomPatientStudyRootFindSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPatientRootMoveSOPClassUID] =
+                table[DICOMUIDConstants.DicomPatientRootMoveSOPClassUID] =
                     "DicomPatientRootMoveSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomStudyRootMoveSOPClassUID] =
+                table[DICOMUIDConstants.DicomStudyRootMoveSOPClassUID] =
                     "DicomStudyRootMoveSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPatientStudyRootMoveSOPClassUID] =
+                table[DICOMUIDConstants.DicomPatientStudyRootMoveSOPClassUID] =
                     "DicomPatientStudyRootMoveSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomEchoSOPClassUID] =
+                table[DICOMUIDConstants.DicomEchoSOPClassUID] =
                     "DicomEchoSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomServiceSessionSOPClassUID] =
+                table[DICOMUIDConstants.DicomServiceSessionSOPClassUID] =
                     "DicomServiceSessionSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomStorageCommitSOPClassUID] =
+                table[DICOMUIDConstants.DicomStorageCommitSOPClassUID] =
                     "DicomStorageCommitSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomStorageCommitSopInstanceUID] =
+                table[DICOMUIDConstants.DicomStorageCommitSopInstanceUID] =
                     "DicomStorageCommitSopInstanceUID";
-                sopToName[DICOMUIDConstants.DicomComputedRadiographyImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomComputedRadiographyImageSOPClassUID] =
                     "DicomComputedRadiographyImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomCTImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomCTImageSOPClassUID] =
                     "DicomCTImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomUSMFImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomUSMFImageSOPClassUID] =
                     "DicomUSMFImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomUSMFRetiredImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomUSMFRetiredImageSOPClassUID] =
                     "DicomUSMFRetiredImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomMRImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomMRImageSOPClassUID] =
                     "DicomMRImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomEnhancedMRImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomEnhancedMRImageSOPClassUID] =
                     "DicomEnhancedMRImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomEnhancedSpectroscopySOPClassUID] =
+                table[DICOMUIDConstants.DicomEnhancedSpectroscopySOPClassUID] =
                     "DicomEnhancedSpectroscopySOPClassUID";
-                sopToName[DICOMUIDConstants.DicomEnhancedCTImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomEnhancedCTImageSOPClassUID] =
                     "DicomEnhancedCTImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomMFSingleBitSCImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomMFSingleBitSCImageSOPClassUID] =
                     "DicomMFSingleBitSCImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomMFGrayscaleByteSCImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomMFGrayscaleByteSCImageSOPClassUID] =
                     "DicomMFGrayscaleByteSCImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomMFGrayscaleWordSCImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomMFGrayscaleWordSCImageSOPClassUID] =
                     "DicomMFGrayscaleWordSCImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomMFTrueColorSCImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomMFTrueColorSCImageSOPClassUID] =
                     "DicomMFTrueColorSCImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomRawDataSOPClassUID] =
+                table[DICOMUIDConstants.DicomRawDataSOPClassUID] =
                     "DicomRawDataSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomEncapsulatedPDFSOPClassUID] =
+                table[DICOMUIDConstants.DicomEncapsulatedPDFSOPClassUID] =
                     "DicomEncapsulatedPDFSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomRTDoseSOPClassUID] =
+                table[DICOMUIDConstants.DicomRTDoseSOPClassUID] =
                     "DicomRTDoseSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomRTMFImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomRTMFImageSOPClassUID] =
                     "DicomRTMFImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomRTStructureSetSOPClassUID] =
+                table[DICOMUIDConstants.DicomRTStructureSetSOPClassUID] =
                     "DicomRTStructureSetSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomRTBeamsTreatmentRecordSOPClassUID] =
+                table[DICOMUIDConstants.DicomRTBeamsTreatmentRecordSOPClassUID] =
                     "DicomRTBeamsTreatmentRecordSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomRTPlanSOPClassUID] =
+                table[DICOMUIDConstants.DicomRTPlanSOPClassUID] =
                     "DicomRTPlanSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomNMRetiredImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomNMRetiredImageSOPClassUID] =
                     "DicomNMRetiredImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomUSRetiredImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomUSRetiredImageSOPClassUID] =
                     "DicomUSRetiredImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomUSImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomUSImageSOPClassUID] =
                     "DicomUSImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomSCImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomSCImageSOPClassUID] =
                     "DicomSCImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPresentationStateSOPClassUID] =
+                table[DICOMUIDConstants.DicomPresentationStateSOPClassUID] =
                     "DicomPresentationStateSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomXRayAngioImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomXRayAngioImageSOPClassUID] =
                     "DicomXRayAngioImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomXRayFluoImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomXRayFluoImageSOPClassUID] =
                     "DicomXRayFluoImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomNMImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomNMImageSOPClassUID] =
                     "DicomNMImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPETImageSOPClassUID] =
+                table[DICOMUIDConstants.DicomPETImageSOPClassUID] =
                     "DicomPETImageSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomBasicTextSRSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicTextSRSOPClassUID] =
                     "DicomBasicTextSRSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomEnhancedSRSOPClassUID] =
+                table[DICOMUIDConstants.DicomEnhancedSRSOPClassUID] =
                     "DicomEnhancedSRSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomComprehensiveSRSOPClassUID] =
+                table[DICOMUIDConstants.DicomComprehensiveSRSOPClassUID] =
                     "DicomComprehensiveSRSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomKeyObjectSelectionDocumentSOPClassUID] =
+                table[DICOMUIDConstants.DicomKeyObjectSelectionDocumentSOPClassUID] =
                     "DicomKeyObjectSelectionDocumentSOPClassUID";
-                sopToName[DICOMUIDConstants.Dicom12LeadECGWaveformSOPClassUID] =
+                table[DICOMUIDConstants.Dicom12LeadECGWaveformSOPClassUID] =
                     "Dicom12LeadECGWaveformSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomGeneralECGWaveformSOPClassUID] =
+                table[DICOMUIDConstants.DicomGeneralECGWaveformSOPClassUID] =
                     "DicomGeneralECGWaveformSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomAmbulatoryECGWaveformSOPClassUID] =
+                table[DICOMUIDConstants.DicomAmbulatoryECGWaveformSOPClassUID] =
                     "DicomAmbulatoryECGWaveformSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomHemodynamicWaveformSOPClassUID] =
+                table[DICOMUIDConstants.DicomHemodynamicWaveformSOPClassUID] =
                     "DicomHemodynamicWaveformSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomCardiacElectrophysiologyWaveformSOPClassUID] =
+                table[DICOMUIDConstants.DicomCardiacElectrophysiologyWaveformSOPClassUID] =
                     "DicomCardiacElectrophysiologyWaveformSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomBasicVoiceAudioWaveformSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicVoiceAudioWaveformSOPClassUID] =
                     "DicomBasicVoiceAudioWaveformSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDXImageForPresentationSOPClassUID] =
+                table[DICOMUIDConstants.DicomDXImageForPresentationSOPClassUID] =
                     "DicomDXImageForPresentationSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDXImageForProcessingSOPClassUID] =
+                table[DICOMUIDConstants.DicomDXImageForProcessingSOPClassUID] =
                     "DicomDXImageForProcessingSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomMGImageForPresentationSOPClassUID] =
+                table[DICOMUIDConstants.DicomMGImageForPresentationSOPClassUID] =
                     "DicomMGImageForPresentationSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomMGImageForProcessingSOPClassUID] =
+                table[DICOMUIDConstants.DicomMGImageForProcessingSOPClassUID] =
                     "DicomMGImageForProcessingSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDetachedPatientManagementSOPClassUID] =
+                table[DICOMUIDConstants.DicomDetachedPatientManagementSOPClassUID] =
                     "DicomDetachedPatientManagementSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDetachedPatientManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomDetachedPatientManagementMetaSOPClassUID] =
                     "DicomDetachedPatientManagementMetaSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDetachedVisitManagementSOPClassUID] =
+                table[DICOMUIDConstants.DicomDetachedVisitManagementSOPClassUID] =
                     "DicomDetachedVisitManagementSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDetachedStudyManagementSOPClassUID] =
+                table[DICOMUIDConstants.DicomDetachedStudyManagementSOPClassUID] =
                     "DicomDetachedStudyManagementSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomStudyComponentManagementSOPClassUID] =
+                table[DICOMUIDConstants.DicomStudyComponentManagementSOPClassUID] =
                     "DicomStudyComponentManagementSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDetachedResultsManagementSOPClassUID] =
+                table[DICOMUIDConstants.DicomDetachedResultsManagementSOPClassUID] =
                     "DicomDetachedResultsManagementSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDetachedResultsManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomDetachedResultsManagementMetaSOPClassUID] =
                     "DicomDetachedResultsManagementMetaSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDetachedStudyManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomDetachedStudyManagementMetaSOPClassUID] =
                     "DicomDetachedStudyManagementMetaSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomDetachedInterpretationManagementSOPClassUID] =
+                table[DICOMUIDConstants.DicomDetachedInterpretationManagementSOPClassUID] =
                     "DicomDetachedInterpretationManagementSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomBasicFilmSessionSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicFilmSessionSOPClassUID] =
                     "DicomBasicFilmSessionSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomBasicFilmBoxSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicFilmBoxSOPClassUID] =
                     "DicomBasicFilmBoxSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomBasicGrayscaleImageBoxSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicGrayscaleImageBoxSOPClassUID] =
                     "DicomBasicGrayscaleImageBoxSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomBasicColorImageBoxSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicColorImageBoxSOPClassUID] =
                     "DicomBasicColorImageBoxSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomReferencedImageBoxSOPClassUID] =
+                table[DICOMUIDConstants.DicomReferencedImageBoxSOPClassUID] =
                     "DicomReferencedImageBoxSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomBasicGrayscalePrintManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicGrayscalePrintManagementMetaSOPClassUID] =
                     "DicomBasicGrayscalePrintManagementMetaSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomReferencedGrayscalePrintManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomReferencedGrayscalePrintManagementMetaSOPClassUID] =
                     "DicomReferencedGrayscalePrintManagementMetaSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPrinterSOPClassUID] =
+                table[DICOMUIDConstants.DicomPrinterSOPClassUID] =
                     "DicomPrinterSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPrinterSopInstanceUID] =
+                table[DICOMUIDConstants.DicomPrinterSopInstanceUID] =
                     "DicomPrinterSopInstanceUID";
-                sopToName[DICOMUIDConstants.DicomBasicColorPrintManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomBasicColorPrintManagementMetaSOPClassUID] =
                     "DicomBasicColorPrintManagementMetaSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomReferencedColorPrintManagementMetaSOPClassUID] =
+                table[DICOMUIDConstants.DicomReferencedColorPrintManagementMetaSOPClassUID] =
                     "DicomReferencedColorPrintManagementMetaSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomVOILUTBoxSOPClassUID] =
+                table[DICOMUIDConstants.DicomVOILUTBoxSOPClassUID] =
                     "DicomVOILUTBoxSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomPresentationLUTSOPClassUID] =
+                table[DICOMUIDConstants.DicomPresentationLUTSOPClassUID] =
                     "DicomPresentationLUTSOPClassUID";
-                sopToName[DICOMUIDConstants.DicomSegmentationSOPClassUID] =
+                table[DICOMUIDConstants.DicomSegmentationSOPClassUID] =
                     "DicomSegmentationSOPClassUID";
-                sopToName[DICOMUIDConstants.PiimXRaySpecialisedImageSOPClassUID] =
+                table[DICOMUIDConstants.PiimXRaySpecialisedImageSOPClassUID] =
                     "PiimXRaySpecialisedImageSOPClassUID";
                 // Private record UIDs sit in this map next to the SOP class UIDs, so SopToName
                 // resolves both kinds.
-                sopToName[DICOMUIDConstants.PiimXRaySpecialisedImagePrivaterecordUID] =
+                table[DICOMUIDConstants.PiimXRaySpecialisedImagePrivaterecordUID] =
                     "PiimXRaySpecialisedImagePrivaterecordUID";
-                sopToName[DICOMUIDConstants.PiimSpecialisedPresentationStateSOPClassUID] =
+                table[DICOMUIDConstants.PiimSpecialisedPresentationStateSOPClassUID] =
                     "PiimSpecialisedPresentationStateSOPClassUID";
-                sopToName[DICOMUIDConstants.PiimSpecialisedPresentationStatePrivateRecordUID] =
+                table[DICOMUIDConstants.PiimSpecialisedPresentationStatePrivateRecordUID] =
                     "PiimSpecialisedPresentationStatePrivateRecordUID";
-                sopToName[DICOMUIDConstants.PiimEmbeddedDocumentSOPClassUID] =
+                table[DICOMUIDConstants.PiimEmbeddedDocumentSOPClassUID] =
                     "PiimEmbeddedDocumentSOPClassUID";
-                sopToName[DICOMUIDConstants.PiimEmbeddedDocumentPrivateRecordUID] =
+                table[DICOMUIDConstants.PiimEmbeddedDocumentPrivateRecordUID] =
                     "PiimEmbeddedDocumentPrivateRecordUID";
-                sopToName[DICOMUIDConstants.PiimVolumeSetSOPClassUID] =
+                table[DICOMUIDConstants.PiimVolumeSetSOPClassUID] =
                     "PiimVolumeSetSOPClassUID";
-                sopToName[DICOMUIDConstants.PiimVolumeSetPrivateRecordUID] =
+                table[DICOMUIDConstants.PiimVolumeSetPrivateRecordUID] =
                     "PiimVolumeSetPrivateRecordUID";
-                sopToName[DICOMUIDConstants.PiimWorkflowSOPClassUID] =
+                table[DICOMUIDConstants.PiimWorkflowSOPClassUID] =
                     "PiimWorkflowSOPClassUID";
+                sopToName = table;
             }
         }
 
@@ -290,39 +292,40 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Dicom
                     return;
 
                 // The value 20 is an initial capacity; the map holds 15 entries.
-                txToName = new Hashtable(20);
-                txToName[DICOMUIDConstants.DicomExplicitBigEndianTransferSyntaxUID] =
+                Hashtable table = new Hashtable(20);
+                table[DICOMUIDConstants.DicomExplicitBigEndianTransferSyntaxUID] =
                     "DicomExplicitBigEndianTransferSyntaxUID";
-                txToName[DICOMUIDConstants.DicomExplicitLittleEndianTransferSyntaxUID] =
+                table[DICOMUIDConstants.DicomExplicitLittleEndianTransferSyntaxUID] =
                     "DicomExplicitLittleEndianTransferSyntaxUID";
-                txToName[DICOMUIDConstants.DicomImplicitLittleEndianTransferSyntaxUID] =
+                table[DICOMUIDConstants.DicomImplicitLittleEndianTransferSyntaxUID] =
                     "DicomImplicitLittleEndianTransferSyntaxUID";
-                txToName[DICOMUIDConstants.DicomJPEGLosslessDefaultTransferSyntaxUID] =
+                table[DICOMUIDConstants.DicomJPEGLosslessDefaultTransferSyntaxUID] =
                     "DicomJPEGLosslessDefaultTransferSyntaxUID";
-                txToName[DICOMUIDConstants.DicomJPEGLosslessBaselineTransferSyntaxUID] =
+                table[DICOMUIDConstants.DicomJPEGLosslessBaselineTransferSyntaxUID] =
                     "DicomJPEGLosslessBaselineTransferSyntaxUID";
-                txToName[DICOMUIDConstants.DicomJPEGLossyBaselineTransferSyntaxUID] =
+                table[DICOMUIDConstants.DicomJPEGLossyBaselineTransferSyntaxUID] =
                     "DicomJPEGLossyBaselineTransferSyntaxUID";
-                txToName[DICOMUIDConstants.DicomJPEGLossyExtendedTransferSyntaxUID] =
+                table[DICOMUIDConstants.DicomJPEGLossyExtendedTransferSyntaxUID] =
                     "DicomJPEGLossyExtendedTransferSyntaxUID";
-                txToName[DICOMUIDConstants.DicomJPEGLosslessNonHierarchical] =
+                table[DICOMUIDConstants.DicomJPEGLosslessNonHierarchical] =
                     "DicomJPEGLosslessNonHierarchical";
-                txToName[DICOMUIDConstants.DicomJPEGLosslessHierarchical28] =
+                table[DICOMUIDConstants.DicomJPEGLosslessHierarchical28] =
                     "DicomJPEGLosslessHierarchical28";
-                txToName[DICOMUIDConstants.DicomJPEGLosslessHierarchical29] =
+                table[DICOMUIDConstants.DicomJPEGLosslessHierarchical29] =
                     "DicomJPEGLosslessHierarchical29";
-                txToName[DICOMUIDConstants.DicomRLE] =
+                table[DICOMUIDConstants.DicomRLE] =
                     "DicomRLE";
-                txToName[DICOMUIDConstants.DicomJPEG2000LosslessTransferSyntaxUID] =
+                table[DICOMUIDConstants.DicomJPEG2000LosslessTransferSyntaxUID] =
                     "DicomJPEG2000LosslessTransferSyntaxUID";
-                txToName[DICOMUIDConstants.DicomJPEG2000TransferSyntaxUID] =
+                table[DICOMUIDConstants.DicomJPEG2000TransferSyntaxUID] =
                     "DicomJPEG2000TransferSyntaxUID";
                 // The two private transfer syntaxes are keyed by their non-numeric strings, so
                 // they resolve to names just like the standard UIDs.
-                txToName[DICOMUIDConstants.CTPrivateRLETransferSyntaxUID] =
+                table[DICOMUIDConstants.CTPrivateRLETransferSyntaxUID] =
                     "CTPrivateRLETransferSyntaxUID";
-                txToName[DICOMUIDConstants.DummyCompressTransferSyntaxUID] =
+                table[DICOMUIDConstants.DummyCompressTransferSyntaxUID] =
                     "DummyCompressTransferSyntaxUID";
+                txToName = table;
             }
         }
 
