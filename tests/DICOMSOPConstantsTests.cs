@@ -19,6 +19,7 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Tests
             Assert.Equal("MRImage", DICOMSOPConstants.sopToPIIMObjectHash[MRImage]);
             Assert.Equal("MRComposite", DICOMSOPConstants.sopToDICOMObjectHash[MRImage]);
             Assert.Equal(MRImage, DICOMSOPConstants.GetSOPClassUID("MRIMAGE"));
+            Assert.Equal("1.2.840.10008.5.1.4.1.1.66.4", DICOMSOPConstants.GetSOPClassUID("SEGMENTATION"));
             Assert.Equal(new[] { XAMultiFrame, "1.2.840.10008.5.1.4.1.1.12.2", "1.3.46.670589.2.3.1.1" },
                 DICOMSOPConstants.GetSOPClassUID("XRAYMFIMAGE").Split('|'));
             Assert.Equal("MR", DICOMSOPConstants.GetModalityValueFromPiimObject("MRImage"));

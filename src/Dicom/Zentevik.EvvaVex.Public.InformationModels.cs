@@ -652,6 +652,7 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Dicom {
             piimObjectToSopHash["ENHANCEDXRAYIMAGE"] = "1.2.840.10008.5.1.4.1.1.12.1.1|1.2.840.10008.5.1.4.1.1.12.2.1";
             piimObjectToSopHash["SPATIALREGISTRATION"] = "1.2.840.10008.5.1.4.1.1.66.1";
 			piimObjectToSopHash["Segmentation"]	 = "1.2.840.10008.5.1.4.1.1.66.4";
+			piimObjectToSopHash["SEGMENTATION"] = "1.2.840.10008.5.1.4.1.1.66.4";
 			piimObjectToSopHash["MPPS"] = "1.2.840.10008.3.1.2.3.3";
         }
 
