@@ -287,6 +287,6 @@ namespace Zentevik.EvvaVex.Public.InformationModels.Services.FSF
         /// <summary>
         /// CommandGroupHelpPath
         /// </summary>
-        public const uint TagCmdGroupHelpPath = 0x30016DC0;
+        public const uint TagCmdGroupHelpPath = 0x30016DC1;
     }
 }
